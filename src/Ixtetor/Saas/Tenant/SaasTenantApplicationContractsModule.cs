@@ -1,0 +1,7 @@
+using Ixtetor.Vcp.Modularity;
+
+namespace Ixtetor.Saas.Tenant;
+
+public class SaasTenantApplicationContractsModule : VcpModule
+{
+}
